@@ -312,6 +312,13 @@ namespace CalculosMetalurgicos
                     erro.SetError(tbGravEsp2, "The field Ore SG has invalid characters.");
                 }
             }
+            else if ((tbVazaoAgua2.Text.Equals("")) || (!decimal.TryParse(tbVazaoAgua2.Text, out teste)))
+            {
+                if (!tbVazaoAgua2.Text.Equals("")) 
+                {
+                    erro.SetError(tbVazaoAgua2, "The field Water Flow has invalid characters.");
+                }
+            }
             else if ((Convert.ToDouble(tbSolidos2.Text) <= 0) || (Convert.ToDouble(tbSolidos2.Text) >= 100))
             {
                 erro.SetError(tbSolidos2, "The field % Solids must be between 0 and 100%.");
@@ -963,49 +970,49 @@ namespace CalculosMetalurgicos
         private void tbTaxa_TextChanged(object sender, EventArgs e)
         {
             AtualizaValores();
-            if (!tbTaxa.Text.Equals("")) tbTaxa.Text = Convert.ToDouble(tbTaxa.Text).ToString("0.00");
+            if (decimal.TryParse(tbTaxa.Text, out _)) tbTaxa.Text = Convert.ToDouble(tbTaxa.Text).ToString("0.00");
         }
 
         private void tbSolidos_TextChanged(object sender, EventArgs e)
         {
             AtualizaValores();
-            if (!tbSolidos.Text.Equals("")) tbSolidos.Text = Convert.ToDouble(tbSolidos.Text).ToString("0.00");
+            if (decimal.TryParse(tbSolidos.Text, out _)) tbSolidos.Text = Convert.ToDouble(tbSolidos.Text).ToString("0.00");
         }
 
         private void tbGravEsp_TextChanged(object sender, EventArgs e)
         {
             AtualizaValores();
-            if (!tbGravEsp.Text.Equals("")) tbGravEsp.Text = Convert.ToDouble(tbGravEsp.Text).ToString("0.00");
+            if (decimal.TryParse(tbGravEsp.Text, out _)) tbGravEsp.Text = Convert.ToDouble(tbGravEsp.Text).ToString("0.00");
         }
 
         private void tbTaxa2_Leave(object sender, EventArgs e)
         {
             AtualizaValores2();
-            if (!tbTaxa2.Text.Equals("")) tbTaxa2.Text = Convert.ToDouble(tbTaxa2.Text).ToString("0.00");
+            if (decimal.TryParse(tbTaxa2.Text, out _)) tbTaxa2.Text = Convert.ToDouble(tbTaxa2.Text).ToString("0.00");
         }
 
         private void tbVazaoAgua2_Leave(object sender, EventArgs e)
         {
             AtualizaValores2();
-            if (!tbVazaoAgua2.Text.Equals("")) tbVazaoAgua2.Text = Convert.ToDouble(tbVazaoAgua2.Text).ToString("0.00");
+            if (decimal.TryParse(tbVazaoAgua2.Text, out _)) tbVazaoAgua2.Text = Convert.ToDouble(tbVazaoAgua2.Text).ToString("0.00");
         }
 
         private void tbGravEsp2_Leave(object sender, EventArgs e)
         {
             AtualizaValores2();
-            if (!tbGravEsp2.Text.Equals("")) tbGravEsp2.Text = Convert.ToDouble(tbGravEsp2.Text).ToString("0.00");
+            if (decimal.TryParse(tbGravEsp2.Text, out _)) tbGravEsp2.Text = Convert.ToDouble(tbGravEsp2.Text).ToString("0.00");
         }
 
         private void tbDensidade4_Leave(object sender, EventArgs e)
         {
             AtualizaValoresSolidos();
-            if (!tbDensidade4.Text.Equals("")) tbDensidade4.Text = Convert.ToDouble(tbDensidade4.Text).ToString("0.00");
+            if (decimal.TryParse(tbDensidade4.Text, out _)) tbDensidade4.Text = Convert.ToDouble(tbDensidade4.Text).ToString("0.00");
         }
 
         private void tbDensidade3_Leave(object sender, EventArgs e)
         {
             AtualizaValoresSolidos();
-            if (!tbDensidade3.Text.Equals("")) tbDensidade3.Text = Convert.ToDouble(tbDensidade3.Text).ToString("0.00");
+            if (decimal.TryParse(tbDensidade3.Text, out _)) tbDensidade3.Text = Convert.ToDouble(tbDensidade3.Text).ToString("0.00");
         }
 
         /// <summary>
@@ -1154,7 +1161,7 @@ namespace CalculosMetalurgicos
             // completed masses.
             AtualizaValoresBalanco();
             AtualizaRecuperacao();
-            if(!tbAa.Text.Equals("")) tbAa.Text = Convert.ToDouble(tbAa.Text).ToString("0.00");
+            if (decimal.TryParse(tbAa.Text, out _)) tbAa.Text = Convert.ToDouble(tbAa.Text).ToString("0.00");
         }
 
         private void tbRr_Leave(object sender, EventArgs e)
@@ -1204,7 +1211,7 @@ namespace CalculosMetalurgicos
 
             AtualizaValoresBalanco();
             AtualizaRecuperacao();
-            if (!tbRr.Text.Equals("")) tbRr.Text = Convert.ToDouble(tbRr.Text).ToString("0.00");
+            if (decimal.TryParse(tbRr.Text, out _)) tbRr.Text = Convert.ToDouble(tbRr.Text).ToString("0.00");
         }
 
         private void tbCc_Leave(object sender, EventArgs e)
@@ -1252,28 +1259,28 @@ namespace CalculosMetalurgicos
 
             AtualizaValoresBalanco();
             AtualizaRecuperacao();
-            if (!tbCc.Text.Equals("")) tbCc.Text = Convert.ToDouble(tbCc.Text).ToString("0.00");
+            if (decimal.TryParse(tbCc.Text, out _)) tbCc.Text = Convert.ToDouble(tbCc.Text).ToString("0.00");
         }
 
         private void tba_Leave(object sender, EventArgs e)
         {
             AtualizaValoresBalanco();
             AtualizaRecuperacao();
-            if (!tba.Text.Equals("")) tba.Text = Convert.ToDouble(tba.Text).ToString("0.00");
+            if (decimal.TryParse(tba.Text, out _)) tba.Text = Convert.ToDouble(tba.Text).ToString("0.00");
         }
 
         private void tbc_Leave(object sender, EventArgs e)
         {
             AtualizaValoresBalanco();
             AtualizaRecuperacao();
-            if (!tbc.Text.Equals("")) tbc.Text = Convert.ToDouble(tbc.Text).ToString("0.00");
+            if (decimal.TryParse(tbc.Text, out _)) tbc.Text = Convert.ToDouble(tbc.Text).ToString("0.00");
         }
 
         private void tbr_Leave(object sender, EventArgs e)
         {
             AtualizaValoresBalanco();
             AtualizaRecuperacao();
-            if (!tbr.Text.Equals("")) tbr.Text = Convert.ToDouble(tbr.Text).ToString("0.00");
+            if (decimal.TryParse(tbr.Text, out _)) tbr.Text = Convert.ToDouble(tbr.Text).ToString("0.00");
         }
 
         /// <summary>
@@ -1443,7 +1450,7 @@ namespace CalculosMetalurgicos
         private void tbOFa_Leave(object sender, EventArgs e)
         {
             AtualizaCC1();
-            if (!tbOFa.Text.Equals("")) tbOFa.Text = Convert.ToDouble(tbOFa.Text).ToString("0.00");
+            if (decimal.TryParse(tbOFa.Text, out _)) tbOFa.Text = Convert.ToDouble(tbOFa.Text).ToString("0.00");
         }
 
         private void tbUFa_KeyPress(object sender, KeyPressEventArgs e)
@@ -1458,7 +1465,7 @@ namespace CalculosMetalurgicos
         private void tbUFa_Leave(object sender, EventArgs e)
         {
             AtualizaCC1();
-            if (!tbUFa.Text.Equals("")) tbUFa.Text = Convert.ToDouble(tbUFa.Text).ToString("0.00");
+            if (decimal.TryParse(tbUFa.Text, out _)) tbUFa.Text = Convert.ToDouble(tbUFa.Text).ToString("0.00");
         }
 
         private void tbSSa_KeyPress(object sender, KeyPressEventArgs e)
@@ -1473,7 +1480,7 @@ namespace CalculosMetalurgicos
         private void tbSSa_Leave(object sender, EventArgs e)
         {
             AtualizaCC1();
-            if (!tbSSa.Text.Equals("")) tbSSa.Text = Convert.ToDouble(tbSSa.Text).ToString("0.00");
+            if (decimal.TryParse(tbSSa.Text, out _)) tbSSa.Text = Convert.ToDouble(tbSSa.Text).ToString("0.00");
         }
 
         private void tbTXb_KeyPress(object sender, KeyPressEventArgs e)
@@ -1488,7 +1495,7 @@ namespace CalculosMetalurgicos
         private void tbTXb_Leave(object sender, EventArgs e)
         {
             AtualizaCC2();
-            if (!tbTXb.Text.Equals("")) tbTXb.Text = Convert.ToDouble(tbTXb.Text).ToString("0.00");
+            if (decimal.TryParse(tbTXb.Text, out _)) tbTXb.Text = Convert.ToDouble(tbTXb.Text).ToString("0.00");
         }
 
         private void tbSGb_KeyPress(object sender, KeyPressEventArgs e)
@@ -1503,7 +1510,7 @@ namespace CalculosMetalurgicos
         private void tbSGb_Leave(object sender, EventArgs e)
         {
             AtualizaCC2();
-            if (!tbSGb.Text.Equals("")) tbSGb.Text = Convert.ToDouble(tbSGb.Text).ToString("0.00");
+            if (decimal.TryParse(tbSGb.Text, out _)) tbSGb.Text = Convert.ToDouble(tbSGb.Text).ToString("0.00");
         }
 
         private void tbOFb_KeyPress(object sender, KeyPressEventArgs e)
@@ -1518,7 +1525,7 @@ namespace CalculosMetalurgicos
         private void tbOFb_Leave(object sender, EventArgs e)
         {
             AtualizaCC2();
-            if (!tbOFb.Text.Equals("")) tbOFb.Text = Convert.ToDouble(tbOFb.Text).ToString("0.00");
+            if (decimal.TryParse(tbOFb.Text, out _)) tbOFb.Text = Convert.ToDouble(tbOFb.Text).ToString("0.00");
         }
 
         private void tbUFb_KeyPress(object sender, KeyPressEventArgs e)
@@ -1533,7 +1540,7 @@ namespace CalculosMetalurgicos
         private void tbUFb_Leave(object sender, EventArgs e)
         {
             AtualizaCC2();
-            if (!tbUFb.Text.Equals("")) tbUFb.Text = Convert.ToDouble(tbUFb.Text).ToString("0.00");
+            if (decimal.TryParse(tbUFb.Text, out _)) tbUFb.Text = Convert.ToDouble(tbUFb.Text).ToString("0.00");
         }
 
         private void tbVAb_KeyPress(object sender, KeyPressEventArgs e)
@@ -1548,7 +1555,7 @@ namespace CalculosMetalurgicos
         private void tbVAb_Leave(object sender, EventArgs e)
         {
             AtualizaCC2();
-            if (!tbVAb.Text.Equals("")) tbVAb.Text = Convert.ToDouble(tbVAb.Text).ToString("0.00");
+            if (decimal.TryParse(tbVAb.Text, out _)) tbVAb.Text = Convert.ToDouble(tbVAb.Text).ToString("0.00");
         }
 
         #endregion
