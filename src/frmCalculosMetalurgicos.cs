@@ -806,10 +806,10 @@ namespace CalculosMetalurgicos
                 double Rmet = Convert.ToDouble(tbCc.Text) * Convert.ToDouble(tbc.Text) / (Convert.ToDouble(tbAa.Text) * Convert.ToDouble(tba.Text)) * 100;
                 lblRMet.Text = Rmet.ToString("0.00") + " %";
 
-                // Reads nudAlfa.Text rather than Value, so it follows the parsed text. With R at
+                // Reads nudAlfa.Value, which is already set when ValueChanged runs. With R at
                 // 100, ln(1) is 0 and the result becomes infinite or NaN. Example: ln(83.33 /
                 // 108.44) / ln(5) = -0.164.
-                lblBeta.Text = (Math.Log(Rmet / Convert.ToDouble(nudAlfa.Text)) / Math.Log(100 / R)).ToString("0.000");
+                lblBeta.Text = (Math.Log(Rmet / Convert.ToDouble(nudAlfa.Value)) / Math.Log(100 / R)).ToString("0.000");
             }
 
             if ((tbAa.Text.Equals("")) || (!decimal.TryParse(tbAa.Text, out teste)))
