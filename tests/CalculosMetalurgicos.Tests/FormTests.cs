@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CalculosMetalurgicos;
@@ -60,6 +62,19 @@ namespace CalculosMetalurgicos.Tests
                 string[] parts = entry.Split('=');
                 Assert.Equal(parts[1], Text(parts[0]));
             }
+        }
+
+        [Fact]
+        public void Start_OpensWindowWithThreeOwnerDrawnTabs()
+        {
+            form.Show();
+            TabControl tabs = Find<TabControl>("tcCalculosMetalurgicos");
+            tabs.Refresh();
+
+            Assert.Equal("Metallurgical Calculations", form.Text);
+            Assert.Equal(new[] { "Slurry Calculations ", "Closing the Balance ", "Circulant Load in Closed Mill " }, tabs.TabPages.Cast<TabPage>().Select(page => page.Text));
+            // Only the DrawItem handler gives the pages this colour.
+            Assert.Equal(Color.WhiteSmoke, tabs.TabPages[0].BackColor);
         }
 
         [Fact]
