@@ -1117,6 +1117,7 @@ namespace CalculosMetalurgicos
         private void tbAa_Leave(object sender, EventArgs e)
         {
             desabilitaErrosProviders5();
+            tbAa.Text = formatFloatPointString(tbAa.Text);
 
             decimal teste;
             if (rbc.Checked || rbCc.Checked)
@@ -1167,6 +1168,7 @@ namespace CalculosMetalurgicos
         private void tbRr_Leave(object sender, EventArgs e)
         {
             desabilitaErrosProviders5();
+            tbRr.Text = formatFloatPointString(tbRr.Text);
 
             decimal teste;
             if (rbc.Checked || rbCc.Checked)
@@ -1217,6 +1219,7 @@ namespace CalculosMetalurgicos
         private void tbCc_Leave(object sender, EventArgs e)
         {
             desabilitaErrosProviders5();
+            tbCc.Text = formatFloatPointString(tbCc.Text);
 
             decimal teste;
             if (rbAa.Checked || rba.Checked)

@@ -210,12 +210,14 @@ namespace CalculosMetalurgicos.Tests
             Assert.Equal("", Text("tbVazaoAgua"));
         }
 
-        [Fact]
-        public void SlurryA_DecimalCommaIsReadAsPoint()
+        [Theory]
+        [InlineData("tbTaxa=100;tbSolidos=40;tbGravEsp=2,5", "tbGravEsp=2.50;tbVazaoPolpa=190.00")]
+        [InlineData("tbc=20;tbr=1;tbRr=80;tbCc=20,5", "tbCc=20.50;tbAa=100.50")]
+        public void DecimalComma_IsReadAsPoint(string entries, string expected)
         {
-            Type("tbTaxa=100;tbSolidos=40;tbGravEsp=2,5");
+            Type(entries);
 
-            AssertTexts("tbGravEsp=2.50;tbVazaoPolpa=190.00");
+            AssertTexts(expected);
         }
 
         [Theory]
