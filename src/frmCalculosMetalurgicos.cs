@@ -166,8 +166,8 @@ namespace CalculosMetalurgicos
                 tbVazaoAgua.Text = ((Convert.ToDouble(tbTaxa.Text) / (Convert.ToDouble(tbSolidos.Text) / 100)) - Convert.ToDouble(tbTaxa.Text)).ToString("0.00");
             }
 
-            // This block reads the water flow written just above. If that step failed, it works
-            // from whatever text the water field still holds.
+            // This block reads the water flow written just above, so it stops where that step
+            // did.
             if ((tbTaxa.Text.Equals("")) || (!decimal.TryParse(tbTaxa.Text, out teste)))
             {
                 if (!tbTaxa.Text.Equals("")) 
@@ -181,6 +181,10 @@ namespace CalculosMetalurgicos
                 {
                     erro.SetError(tbGravEsp, "The field Ore SG is empty or has invalid characters.");
                 }
+            }
+            else if ((tbSolidos.Text.Equals("")) || (!decimal.TryParse(tbSolidos.Text, out teste)) || (Convert.ToDouble(tbSolidos.Text) <= 0) || (Convert.ToDouble(tbSolidos.Text) >= 100))
+            {
+                // % Solids stopped the water flow above, so its old text is not read here.
             }
             else if ((tbVazaoAgua.Text.Equals("")) || (!decimal.TryParse(tbVazaoAgua.Text, out teste)))
             {
@@ -538,7 +542,7 @@ namespace CalculosMetalurgicos
             {
                 erro.SetError(tbSSa, "The field % Solids in Pumped Slurry must be greater than 0.");
             }
-            else if (Convert.ToDouble(tbOFa.Text) < 0)
+            else if (Convert.ToDouble(tbOFa.Text) <= 0)
             {
                 erro.SetError(tbOFa, "The field % Solids in Overflow must be greater than 0.");
             }
@@ -643,7 +647,7 @@ namespace CalculosMetalurgicos
             {
                 erro.SetError(tbTXb, "The field Mill Rate must be greater than 0.");
             }
-            else if (Convert.ToDouble(tbOFb.Text) < 0)
+            else if (Convert.ToDouble(tbOFb.Text) <= 0)
             {
                 erro.SetError(tbOFb, "The field % Solids in Overflow must be greater than 0.");
             }
