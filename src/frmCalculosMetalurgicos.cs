@@ -968,22 +968,21 @@ namespace CalculosMetalurgicos
         #region Eventos
 
         /// <summary>
-        /// Wired to Leave in InitializeComponent, despite the name. After recalculating, the field
-        /// is rewritten with two decimals.
+        /// After recalculating, the field is rewritten with two decimals.
         /// </summary>
-        private void tbTaxa_TextChanged(object sender, EventArgs e)
+        private void tbTaxa_Leave(object sender, EventArgs e)
         {
             AtualizaValores();
             if (decimal.TryParse(tbTaxa.Text, out _)) tbTaxa.Text = Convert.ToDouble(tbTaxa.Text).ToString("0.00");
         }
 
-        private void tbSolidos_TextChanged(object sender, EventArgs e)
+        private void tbSolidos_Leave(object sender, EventArgs e)
         {
             AtualizaValores();
             if (decimal.TryParse(tbSolidos.Text, out _)) tbSolidos.Text = Convert.ToDouble(tbSolidos.Text).ToString("0.00");
         }
 
-        private void tbGravEsp_TextChanged(object sender, EventArgs e)
+        private void tbGravEsp_Leave(object sender, EventArgs e)
         {
             AtualizaValores();
             if (decimal.TryParse(tbGravEsp.Text, out _)) tbGravEsp.Text = Convert.ToDouble(tbGravEsp.Text).ToString("0.00");
@@ -2084,7 +2083,7 @@ namespace CalculosMetalurgicos
             this.tbGravEsp.TabIndex = 3;
             this.tbGravEsp.TextAlign = HorizontalAlignment.Center;
             this.tbGravEsp.KeyPress += new KeyPressEventHandler(this.tbGravEsp_KeyPress);
-            this.tbGravEsp.Leave += new EventHandler(this.tbGravEsp_TextChanged);
+            this.tbGravEsp.Leave += new EventHandler(this.tbGravEsp_Leave);
             // 
             // tbTaxa
             // 
@@ -2095,7 +2094,7 @@ namespace CalculosMetalurgicos
             this.tbTaxa.TabIndex = 1;
             this.tbTaxa.TextAlign = HorizontalAlignment.Center;
             this.tbTaxa.KeyPress += new KeyPressEventHandler(this.tbTaxa_KeyPress);
-            this.tbTaxa.Leave += new EventHandler(this.tbTaxa_TextChanged);
+            this.tbTaxa.Leave += new EventHandler(this.tbTaxa_Leave);
             // 
             // tbSolidos
             // 
@@ -2106,7 +2105,7 @@ namespace CalculosMetalurgicos
             this.tbSolidos.TabIndex = 2;
             this.tbSolidos.TextAlign = HorizontalAlignment.Center;
             this.tbSolidos.KeyPress += new KeyPressEventHandler(this.tbSolidos_KeyPress);
-            this.tbSolidos.Leave += new EventHandler(this.tbSolidos_TextChanged);
+            this.tbSolidos.Leave += new EventHandler(this.tbSolidos_Leave);
             // 
             // tbVazaoPolpa
             // 
