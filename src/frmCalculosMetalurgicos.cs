@@ -697,12 +697,12 @@ namespace CalculosMetalurgicos
             double CC, Ps;
 
             // Example: Tm 100, Po 30, SG 2.7 gives 100·100 / (30 · 100 / 81.11) = 270.35.
-            double Ps_500 = 100 * Tm / (Po * (100 / (100 - Po + Po / SGs)));
+            double overflowSlurryFlow = 100 * Tm / (Po * (100 / (100 - Po + Po / SGs)));
             // Example: Pu 75, SG 2.7 gives 75·100 / (100 - 75 + 27.78) = 142.10.
-            double Ps_501 = ((Pu * 100 / (100 - Pu + Pu / SGs)));
+            double underflowSolidsPerVolume = ((Pu * 100 / (100 - Pu + Pu / SGs)));
 
             // Example: Vp 500 gives (500 - 270.35) · 142.10 / 100 = 326.3.
-            CC = ((Vp - Ps_500) * Ps_501) / Tm;
+            CC = ((Vp - overflowSlurryFlow) * underflowSolidsPerVolume) / Tm;
             tbCCb.Text = CC.ToString("0.00");
 
             // % solids at the pump = total solids / total slurry mass, using CC as a percentage of
