@@ -879,7 +879,7 @@ namespace CalculosMetalurgicos
                 strFormat.Alignment = StringAlignment.Center;
                 e.Graphics.FillRectangle(backBrush, tabBounds);
 
-                RectangleF tabTextArea = new RectangleF((float)e.Bounds.X + 1, (float)e.Bounds.Y + 4, (float)e.Bounds.Width, (float)(e.Bounds.Height - 4));
+                RectangleF tabTextArea = new RectangleF(e.Bounds.X + 1, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height - 4);
                 e.Graphics.DrawString(tabName, tabFont, foreBrush, tabTextArea, strFormat);
             }
             else
@@ -896,7 +896,7 @@ namespace CalculosMetalurgicos
                 strFormat.Alignment = StringAlignment.Center;
                 e.Graphics.FillRectangle(backBrush, tabBounds);
 
-                RectangleF tabTextArea = new RectangleF((float)e.Bounds.X, (float)e.Bounds.Y + 4, (float)e.Bounds.Width, (float)(e.Bounds.Height - 4));
+                RectangleF tabTextArea = new RectangleF(e.Bounds.X, e.Bounds.Y + 4, e.Bounds.Width, e.Bounds.Height - 4);
                 e.Graphics.DrawString(tabName, tabFont, foreBrush, tabTextArea, strFormat);
             }
 
