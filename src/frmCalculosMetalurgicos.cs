@@ -376,7 +376,7 @@ namespace CalculosMetalurgicos
         /// </summary>
         public void AtualizaValoresBalanco()
         {
-            desabilitaErrosProviders5();
+            desabilitaErrosProvidersBalanco();
 
             tba.Text = formatFloatPointString(tba.Text);
             tbAa.Text = formatFloatPointString(tbAa.Text);
@@ -936,7 +936,7 @@ namespace CalculosMetalurgicos
             erro.SetError(tbDensidade4, "");
         }
 
-        public void desabilitaErrosProviders5()
+        public void desabilitaErrosProvidersBalanco()
         {
             erro.SetError(tba, "");
             erro.SetError(tbAa, "");
@@ -1119,7 +1119,7 @@ namespace CalculosMetalurgicos
         /// </summary>
         private void tbAa_Leave(object sender, EventArgs e)
         {
-            desabilitaErrosProviders5();
+            desabilitaErrosProvidersBalanco();
             tbAa.Text = formatFloatPointString(tbAa.Text);
 
             decimal teste;
@@ -1170,7 +1170,7 @@ namespace CalculosMetalurgicos
 
         private void tbRr_Leave(object sender, EventArgs e)
         {
-            desabilitaErrosProviders5();
+            desabilitaErrosProvidersBalanco();
             tbRr.Text = formatFloatPointString(tbRr.Text);
 
             decimal teste;
@@ -1221,7 +1221,7 @@ namespace CalculosMetalurgicos
 
         private void tbCc_Leave(object sender, EventArgs e)
         {
-            desabilitaErrosProviders5();
+            desabilitaErrosProvidersBalanco();
             tbCc.Text = formatFloatPointString(tbCc.Text);
 
             decimal teste;
@@ -1295,7 +1295,7 @@ namespace CalculosMetalurgicos
         /// </summary>
         private void nudAlfa_ValueChanged(object sender, EventArgs e)
         {
-            desabilitaErrosProviders5();
+            desabilitaErrosProvidersBalanco();
 
             decimal teste;
             if (nudAlfa.Text.Equals("") || (!decimal.TryParse(nudAlfa.Text, out teste)))
